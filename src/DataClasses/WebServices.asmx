@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="WebServices.cs" Class="agricoord.DataClasses.WebServices" %>
