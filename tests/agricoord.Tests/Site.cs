@@ -1,0 +1,65 @@
+// Drives the running site on http://localhost:1224/ as a browser does (pages, postbacks, the
+// session cookie) and as a SOAP caller of DataClasses/WebServices.asmx does.
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+public class Browser
+{
+    public static readonly Uri Root = new Uri("http://localhost:1224/");
+    readonly HttpClient http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = Root };
+
+    public string Html { get; private set; }
+    public Uri Address { get; private set; }
+
+    public async Task<string> Open(string path) => await Read(await http.GetAsync(path));
+
+    // Posts the current page's form back with its hidden fields, the given controls' values
+    // (by control id) and the button.
+    public async Task<string> Click(string button, params (string Id, string Value)[] controls)
+    {
+        var fields = Regex.Matches(Html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
+            .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+        foreach (var (id, value) in controls.Append((button, button))) fields[NameOf(id)] = value;
+        return await Read(await http.PostAsync(Address, new FormUrlEncodedContent(fields)));
+    }
+
+    string NameOf(string id) => Regex.Match(Html, "name=\"([^\"]*\\$" + id + "|" + id + ")\"").Groups[1].Value;
+
+    async Task<string> Read(HttpResponseMessage response)
+    {
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Address = response.RequestMessage.RequestUri;
+        return Html = await response.Content.ReadAsStringAsync();
+    }
+}
+
+public static class Soap
+{
+    static readonly XNamespace Service = "http://tempuri.org";
+    static readonly HttpClient http = new HttpClient();
+
+    // Calls a [WebMethod] and gives back its result element.
+    public static async Task<XElement> Call(string method, params (string Name, object Value)[] args)
+    {
+        var body = new XElement(Service + method, args.Select(a => new XElement(Service + a.Name, a.Value)));
+        XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        var envelope = new XElement(soap + "Envelope", new XElement(soap + "Body", body));
+        var request = new HttpRequestMessage(HttpMethod.Post, new Uri(Browser.Root, "DataClasses/WebServices.asmx"))
+        {
+            Content = new StringContent(envelope.ToString(), Encoding.UTF8, "text/xml"),
+        };
+        request.Headers.Add("SOAPAction", $"\"http://tempuri.org/{method}\"");
+        var response = await http.SendAsync(request);
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        return XDocument.Parse(await response.Content.ReadAsStringAsync()).Descendants(Service + method + "Result").Single();
+    }
+
+    // The rows of a DataTable result, each as its column values by element name.
+    public static List<Dictionary<string, string>> Rows(XElement result) =>
+        result.Descendants("DocumentElement").Elements()
+            .Select(row => row.Elements().ToDictionary(c => XmlDecode(c.Name.LocalName), c => c.Value)).ToList();
+
+    static string XmlDecode(string name) => System.Xml.XmlConvert.DecodeName(name);
+}
