@@ -5,6 +5,9 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
+// One test at a time: the SMS test finds the number of its new crop type by counting them all.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class Browser
 {
     public static readonly Uri Root = new Uri("http://localhost:1224/");
@@ -40,7 +43,7 @@ public static class Soap
     static readonly XNamespace Service = "http://tempuri.org";
     static readonly HttpClient http = new HttpClient();
 
-    // Calls a [WebMethod] and gives back its result element.
+    // Calls a [WebMethod] and gives back its response element, empty where the result is null.
     public static async Task<XElement> Call(string method, params (string Name, object Value)[] args)
     {
         var body = new XElement(Service + method, args.Select(a => new XElement(Service + a.Name, a.Value)));
@@ -53,7 +56,7 @@ public static class Soap
         request.Headers.Add("SOAPAction", $"\"http://tempuri.org/{method}\"");
         var response = await http.SendAsync(request);
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
-        return XDocument.Parse(await response.Content.ReadAsStringAsync()).Descendants(Service + method + "Result").Single();
+        return XDocument.Parse(await response.Content.ReadAsStringAsync()).Descendants(Service + method + "Response").Single();
     }
 
     // The rows of a DataTable result, each as its column values by element name.
@@ -62,4 +65,25 @@ public static class Soap
             .Select(row => row.Elements().ToDictionary(c => XmlDecode(c.Name.LocalName), c => c.Value)).ToList();
 
     static string XmlDecode(string name) => System.Xml.XmlConvert.DecodeName(name);
+}
+
+public static class Farmers
+{
+    public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+    // A farmer registered over SOAP in the given area (1 is the area a new database holds).
+    public static async Task<string> Register(string user, string password, long econarea = 1)
+    {
+        var added = await Soap.Call("addFarmer", ("user", user), ("password", password), ("name", "Farmer " + user),
+            ("phonenumber", 5550100), ("contactdetails", "Farm road 1"), ("econarea", econarea));
+        Assert.Equal("true", added.Value);
+        return user;
+    }
+
+    public static async Task<long> AddArea(string location, string user, string password)
+    {
+        var added = await Soap.Call("addEconArea", ("location", location), ("size", "50"), ("misc", "m"), ("user", user), ("password", password));
+        Assert.Equal("true", added.Value);
+        return long.Parse(Soap.Rows(await Soap.Call("listEconAreas")).Single(a => a["EconArea"] == location)["EconAreaId"]);
+    }
 }
