@@ -36,7 +36,6 @@ class Tds
     const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10;
     const int OutPacketSize = 4096;
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
-    static readonly Encoding Latin1 = Encoding.Latin1;
 
     readonly TcpClient client;
     readonly NetworkStream stream;
@@ -203,7 +202,7 @@ class Tds
                     if (length == 0xFFFF) return null;
                     text = Take(length);
                 }
-                return (type == 0xE7 || type == 0xEF ? Encoding.Unicode : Latin1).GetString(text);
+                return (type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1).GetString(text);
             default:
                 throw new InvalidDataException($"TDS type 0x{type:X2} is not handled");
         }
