@@ -118,18 +118,19 @@ class Tds
         byte[] data = output.ToArray();
         output.SetLength(0);
         byte packetId = 1;
-        for (int offset = 0; offset < data.Length || offset == 0; offset += OutPacketSize - 8)
+        int offset = 0;
+        do
         {
             int length = Math.Min(OutPacketSize - 8, data.Length - offset);
             var header = new byte[8];
             header[0] = 0x04;
-            header[1] = (byte)(offset + length >= data.Length ? 0x01 : 0x00);
+            header[1] = (byte)(offset + length == data.Length ? 0x01 : 0x00);
             BinaryPrimitives.WriteUInt16BigEndian(header.AsSpan(2), (ushort)(length + 8));
             header[6] = packetId++;
             stream.Write(header);
             stream.Write(data, offset, length);
-            if (length == 0) break;
-        }
+            offset += length;
+        } while (offset < data.Length);
     }
 
     void PreLoginResponse()
@@ -210,7 +211,8 @@ class Tds
 
     void Execute(string sql, List<SqliteParameter> parameters, bool inProcedure)
     {
-        byte done = inProcedure ? (byte)0xFF : (byte)0xFD;
+        // Inside sp_executesql each result ends with DONEINPROC and the call with DONEPROC.
+        byte done = inProcedure ? (byte)0xFF : (byte)0xFD, last = inProcedure ? (byte)0xFE : (byte)0xFD;
         try
         {
             using var command = db.CreateCommand();
@@ -230,13 +232,13 @@ class Tds
                 Done(done, DoneMore | DoneCount, rows);
             } while (reader.NextResult());
             if (inProcedure) Token(0x79, new byte[4], false);
-            Done(inProcedure ? (byte)0xFE : done, DoneCount, Math.Max(0, reader.RecordsAffected));
+            Done(last, DoneCount, Math.Max(0, reader.RecordsAffected));
         }
         catch (SqliteException e)
         {
             output.SetLength(0);
             Error(e.Message, 50000 + e.SqliteErrorCode);
-            Done(inProcedure ? (byte)0xFE : done, DoneError, 0);
+            Done(last, DoneError, 0);
         }
     }
 
