@@ -9,6 +9,8 @@ namespace agricoord.DataClasses
     using System.Web.Script.Services;
     using System.Linq;
     using System.Data.Linq;
+    using System.Globalization;
+    using System.Security.Cryptography;
 
 
     [WebService(Namespace = "http://tempuri.org")]
@@ -27,7 +29,7 @@ namespace agricoord.DataClasses
             try
             {
                 User authUser = ld.Users.Single(p => p.username == user);
-                if (authUser.password == password)
+                if (CheckPassword(password, authUser.password))
                 {
                     success = true;
                 }
@@ -91,7 +93,7 @@ namespace agricoord.DataClasses
                 User addUser = new User();
 
                 addUser.username = user;
-                addUser.password = password;
+                addUser.password = HashPassword(password);
                 addUser.farmerid = addFarmer.farmerid;
 
 
@@ -130,7 +132,7 @@ namespace agricoord.DataClasses
             try
             {
                 User authUser = ld.Users.Single(p => p.username == user);
-                if (authUser.password == password)
+                if (CheckPassword(password, authUser.password))
                 {
 
                     Infomation.TableName = "Your Information";
@@ -460,5 +462,31 @@ namespace agricoord.DataClasses
 
     }
 
+        // A password is kept as a salted PBKDF2 hash: 16 bytes of salt, then 20 bytes of hash, in Base64.
+        private static string HashPassword(string password)
+        {
+            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, 16, 10000))
+            {
+                byte[] stored = new byte[36];
+                derive.Salt.CopyTo(stored, 0);
+                derive.GetBytes(20).CopyTo(stored, 16);
+                return Convert.ToBase64String(stored);
+            }
+        }
+
+        private static bool CheckPassword(string password, string hashed)
+        {
+            byte[] stored = Convert.FromBase64String(hashed);
+            byte[] salt = new byte[16];
+            Array.Copy(stored, salt, 16);
+            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, salt, 10000))
+            {
+                byte[] hash = derive.GetBytes(20);
+                int difference = stored.Length ^ 36;
+                for (int i = 0; i < 20; i++)
+                    difference |= hash[i] ^ stored[16 + i];
+                return difference == 0;
+            }
+        }
 
 }

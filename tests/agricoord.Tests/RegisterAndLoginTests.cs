@@ -17,6 +17,7 @@ public class RegisterAndLoginTests
 
         Assert.EndsWith("/login/farmingplan.aspx", browser.Address.AbsolutePath);
         Assert.Equal("true", (await Soap.Call("authUser", ("user", user), ("password", "pw"))).Value);
+        Assert.NotEqual("pw", Database.Password(user));
     }
 
     [Fact]

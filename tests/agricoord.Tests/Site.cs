@@ -87,3 +87,18 @@ public static class Farmers
         return long.Parse(Soap.Rows(await Soap.Call("listEconAreas")).Single(a => a["EconArea"] == location)["EconAreaId"]);
     }
 }
+
+// The SQLite file behind the SQL Server stand-in that test.sh starts ($AGRICOORD_DB), read only.
+public static class Database
+{
+    public static string Password(string user)
+    {
+        var file = new Microsoft.Data.Sqlite.SqliteConnectionStringBuilder { DataSource = Environment.GetEnvironmentVariable("AGRICOORD_DB"), Mode = Microsoft.Data.Sqlite.SqliteOpenMode.ReadOnly };
+        using var db = new Microsoft.Data.Sqlite.SqliteConnection(file.ToString());
+        db.Open();
+        using var command = db.CreateCommand();
+        command.CommandText = "SELECT password FROM Users WHERE username = $user";
+        command.Parameters.AddWithValue("$user", user);
+        return (string)command.ExecuteScalar();
+    }
+}
