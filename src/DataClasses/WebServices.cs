@@ -306,7 +306,8 @@ namespace agricoord.DataClasses
             else if (words[0] == "R" && wordslength == 6)
             {
 
-                if (addFarmer(words[1], words[2], words[3], callerid, words[4], int.Parse(words[5])))
+                int econarea;
+                if (int.TryParse(words[5], out econarea) && addFarmer(words[1], words[2], words[3], callerid, words[4], econarea))
                     return "REGISTERED";
                 else
                     return "REGISTER INPUT ERROR";
@@ -329,9 +330,13 @@ namespace agricoord.DataClasses
                 year += charDate[7].ToString();
 
 
-                DateTime date = new DateTime(int.Parse(year), int.Parse(month), int.Parse(day));            //create date time for plantdate.
+                DateTime date;            //create date time for plantdate.
+                int croptype, acres;
+                if (!DateTime.TryParseExact(day + month + year, "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                    || !int.TryParse(words[1], out croptype) || !int.TryParse(words[2], out acres))
+                    return "ADD INPUT DEFECTIVE";
 
-                if (addFarmingPlan(int.Parse(words[1]), int.Parse(words[2]), date, words[4], words[5]))             //pass args to function, which checks for correct i parameters.
+                if (addFarmingPlan(croptype, acres, date, words[4], words[5]))             //pass args to function, which checks for correct i parameters.
                     return "ADDED";
                 else
                     return "ADD FAILURE";
@@ -457,11 +462,6 @@ namespace agricoord.DataClasses
             return Info;
         }
 
-
-
-
-    }
-
         // A password is kept as a salted PBKDF2 hash: 16 bytes of salt, then 20 bytes of hash, in Base64.
         private static string HashPassword(string password)
         {
@@ -488,5 +488,10 @@ namespace agricoord.DataClasses
                 return difference == 0;
             }
         }
+
+
+
+    }
+
 
 }

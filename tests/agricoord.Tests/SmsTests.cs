@@ -38,7 +38,11 @@ public class SmsTests
         Assert.Equal("REGISTERED", await Send(browser, $"R {user} PW NAME FARM 1"));
         Assert.Equal("true", (await Soap.Call("authUser", ("user", user), ("password", "PW"))).Value);
         Assert.Equal("ADD INPUT DEFECTIVE", await Send(browser, $"A 1 5 1032026 {user} PW"));
+        Assert.Equal("ADD INPUT DEFECTIVE", await Send(browser, $"A 1 5 31022026 {user} PW"));
+        Assert.Equal("ADD INPUT DEFECTIVE", await Send(browser, $"A ONE 5 01032026 {user} PW"));
         Assert.Equal("ADD FAILURE", await Send(browser, $"A 1 5 01032026 {user} WRONG"));
+        Assert.Equal("REGISTER INPUT ERROR", await Send(browser, $"R {user}2 PW NAME FARM NORTH"));
+        Assert.Equal("CALLER INPUT DEFECTIVE", await Send(browser, "HELP", ""));
         Assert.Equal("LENGTH EXCEEDED", await Send(browser, new string('X', 161)));
     }
 }
