@@ -65,11 +65,9 @@ namespace agricoord
             {namemessage.Text = "You have name right?"; }
 
 
-            if (!String.IsNullOrEmpty(Phonenumber.Text))
+            if (!String.IsNullOrEmpty(Phonenumber.Text) && int.TryParse(Phonenumber.Text, out pn2))
             {
-                string pn = Phonenumber.Text;
                 counting = counting + 1;
-                pn2 = Convert.ToInt32(pn);
             }
             else
             { phonenomessage.Text = "You should have a cell-phone to enjoy the SMS service"; }
@@ -82,11 +80,9 @@ namespace agricoord
             else
             { contactmessage.Text = "Where are you live? You have a FARM don't you?"; }
 
-            if (!String.IsNullOrEmpty(econarea.Text))
+            if (!String.IsNullOrEmpty(econarea.Text) && int.TryParse(econarea.Text, out ea2))
             {
-                string ea = econarea.Text;
                 counting = counting + 1;
-                ea2 = Convert.ToInt32(ea);
             }
             else { econareamessage.Text = "Where is your FARM? In the moon?"; }
 
@@ -95,8 +91,10 @@ namespace agricoord
               
            
             
-                 cw.addFarmer(un, pw, fn, pn2, cd, ea2);
-                 Response.Redirect("~/login/farmingplan.aspx");
+                 if (cw.addFarmer(un, pw, fn, pn2, cd, ea2))
+                     Response.Redirect("~/login/farmingplan.aspx");
+                 else
+                     usernamemessage.Text = "Registration failed";
 
 
             }

@@ -17,7 +17,7 @@ CREATE TABLE [dbo].[Farmers] (
 );
 
 CREATE TABLE [dbo].[Users] (
-    [username] VARCHAR(50) COLLATE SQL_Latin1_General_CP1_CI_AS NULL,
+    [username] VARCHAR(50) COLLATE SQL_Latin1_General_CP1_CI_AS NULL UNIQUE,
     [password] VARCHAR(50) NULL,
     [farmerid] BIGINT NOT NULL REFERENCES [dbo].[Farmers] ([farmerid]),
     [userid] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY

@@ -51,4 +51,32 @@ public class RegisterAndLoginTests
         Assert.Contains("alert('Logout Succssful!')", await browser.Open("Login.aspx"));
         Assert.DoesNotContain("alert('Logout Succssful!')", await browser.Open("Login.aspx"));
     }
+
+    [Fact]
+    public async Task Numbers_that_do_not_read_as_numbers_show_their_messages()
+    {
+        var browser = new Browser();
+        await browser.Open("register2.aspx");
+
+        var page = await browser.Click("Button1", Form(Farmers.Unique("reg")).Select(f =>
+            f.Item1 == "Phonenumber" ? (f.Item1, "0412 345 678") : f.Item1 == "econarea" ? (f.Item1, "north") : f).ToArray());
+
+        Assert.EndsWith("/register2.aspx", browser.Address.AbsolutePath);
+        Assert.Contains("You should have a cell-phone to enjoy the SMS service", page);
+        Assert.Contains("Where is your FARM? In the moon?", page);
+    }
+
+    [Fact]
+    public async Task A_taken_user_name_is_refused_on_the_page_and_its_owner_still_logs_in()
+    {
+        var browser = new Browser();
+        var user = await Farmers.Register(Farmers.Unique("own"), "pw");
+        await browser.Open("register2.aspx");
+
+        var page = await browser.Click("Button1", Form(user.ToUpperInvariant()).Select(f => f.Item1.EndsWith("password") ? (f.Item1, "other") : f).ToArray());
+
+        Assert.EndsWith("/register2.aspx", browser.Address.AbsolutePath);
+        Assert.Contains("Registration failed", page);
+        Assert.Equal("true", (await Soap.Call("authUser", ("user", user), ("password", "pw"))).Value);
+    }
 }
