@@ -20,11 +20,11 @@ namespace agricoord.login
 
         protected void Submit_Click(object sender, EventArgs e)
         {
-            int cropPrice = int.Parse(CropPrice.Text);
+            int cropPrice, maturationTime;
             String cropName = CropName.Text;
-            int maturationTime = int.Parse(MaturationTime.Text);
             int econArea = int.Parse(EconArea.SelectedValue);
-            if (cw.addCropType(econArea, cropPrice, cropName, maturationTime, (String)Session["user"], (String)Session["pass"])) {
+            if (int.TryParse(CropPrice.Text, out cropPrice) && int.TryParse(MaturationTime.Text, out maturationTime)
+                && cw.addCropType(econArea, cropPrice, cropName, maturationTime, (String)Session["user"], (String)Session["pass"])) {
                 Response.Write("<script>alert('Add Successful!!');</script>");
                 CropPrice.Text = "";
                 CropName.Text = "";

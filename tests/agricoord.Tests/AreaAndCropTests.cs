@@ -1,7 +1,7 @@
 public class AreaAndCropTests
 {
-    static async Task<string> AddCropType(Browser browser, long area, string crop) =>
-        await browser.Click("Submit", ("EconArea", area.ToString()), ("CropPrice", "12"), ("CropName", crop), ("MaturationTime", "80"));
+    static async Task<string> AddCropType(Browser browser, long area, string crop, string price = "12", string maturationTime = "80") =>
+        await browser.Click("Submit", ("EconArea", area.ToString()), ("CropPrice", price), ("CropName", crop), ("MaturationTime", maturationTime));
 
     [Fact]
     public async Task A_crop_type_is_added_to_the_area_chosen_when_logged_in_and_refused_when_not()
@@ -19,6 +19,7 @@ public class AreaAndCropTests
         await browser.Open("Login.aspx");
         await browser.Click("Button1", ("TextBox2", user), ("TextBox3", "pw"));
         await browser.Open("login/AddCropType.aspx");
+        Assert.Contains("alert('Add Failed!!!')", await AddCropType(browser, area, crop, "2.50", ""));
         Assert.Contains("alert('Add Successful!!')", await AddCropType(browser, area, crop));
 
         var crops = Soap.Rows(await Soap.Call("getCropsInArea", ("eaname", location)));
