@@ -462,14 +462,16 @@ namespace agricoord.DataClasses
             return Info;
         }
 
-        // A password is kept as a salted PBKDF2 hash: 16 bytes of salt, then 20 bytes of hash, in Base64.
+        // A password is kept as a salted PBKDF2 hash: the salt, then the hash, in Base64 (48 characters).
+        private const int SaltSize = 16, HashSize = 20, Iterations = 10000;
+
         private static string HashPassword(string password)
         {
-            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, 16, 10000))
+            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, SaltSize, Iterations))
             {
-                byte[] stored = new byte[36];
+                byte[] stored = new byte[SaltSize + HashSize];
                 derive.Salt.CopyTo(stored, 0);
-                derive.GetBytes(20).CopyTo(stored, 16);
+                derive.GetBytes(HashSize).CopyTo(stored, SaltSize);
                 return Convert.ToBase64String(stored);
             }
         }
@@ -477,14 +479,14 @@ namespace agricoord.DataClasses
         private static bool CheckPassword(string password, string hashed)
         {
             byte[] stored = Convert.FromBase64String(hashed);
-            byte[] salt = new byte[16];
-            Array.Copy(stored, salt, 16);
-            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, salt, 10000))
+            byte[] salt = new byte[SaltSize];
+            Array.Copy(stored, salt, SaltSize);
+            using (Rfc2898DeriveBytes derive = new Rfc2898DeriveBytes(password, salt, Iterations))
             {
-                byte[] hash = derive.GetBytes(20);
-                int difference = stored.Length ^ 36;
-                for (int i = 0; i < 20; i++)
-                    difference |= hash[i] ^ stored[16 + i];
+                byte[] hash = derive.GetBytes(HashSize);
+                int difference = stored.Length ^ (SaltSize + HashSize);
+                for (int i = 0; i < HashSize; i++)
+                    difference |= hash[i] ^ stored[SaltSize + i];
                 return difference == 0;
             }
         }
