@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 
 namespace agricoord
 {
-    public partial class WebForm1 : System.Web.UI.Page
+    public partial class Default : System.Web.UI.Page
     {
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -1,4 +1,4 @@
-<%@ Page Title="Add a crop type" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="AddCropType.aspx.cs" Inherits="agricoord.login.WebForm3" %>
+<%@ Page Title="Add a crop type" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="AddCropType.aspx.cs" Inherits="agricoord.login.AddCropType" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <h2>Add a crop type</h2>
     Economic area

@@ -9,7 +9,7 @@ using agricoord.customservices;
 
 namespace agricoord.login
 {
-    public partial class WebForm3 : System.Web.UI.Page
+    public partial class AddCropType : System.Web.UI.Page
     {
         WebServices cw = new WebServices();
         protected void Page_Load(object sender, EventArgs e)

@@ -1,6 +1,6 @@
 namespace agricoord.login
 {
-    public partial class WebForm3
+    public partial class AddCropType
     {
         protected global::System.Web.UI.WebControls.DropDownList EconArea;
         protected global::System.Web.UI.WebControls.LinqDataSource LinqDataSource1;

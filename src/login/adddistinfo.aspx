@@ -1,4 +1,4 @@
-<%@ Page Title="Economic areas" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="adddistinfo.aspx.cs" Inherits="agricoord.login.WebForm1" %>
+<%@ Page Title="Economic areas" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="adddistinfo.aspx.cs" Inherits="agricoord.login.adddistinfo" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <h2>Economic areas</h2>
     <asp:GridView ID="GridView1" runat="server" />

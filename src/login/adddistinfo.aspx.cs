@@ -10,7 +10,7 @@ using agricoord.customservices;
 
 namespace agricoord.login
 {
-    public partial class WebForm1 : System.Web.UI.Page
+    public partial class adddistinfo : System.Web.UI.Page
     {
         WebServices cw = new WebServices();
         protected void Page_Load(object sender, EventArgs e)

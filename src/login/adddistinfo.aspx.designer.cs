@@ -1,6 +1,6 @@
 namespace agricoord.login
 {
-    public partial class WebForm1
+    public partial class adddistinfo
     {
         protected global::System.Web.UI.WebControls.GridView GridView1;
         protected global::System.Web.UI.WebControls.Label Label1;

@@ -1,4 +1,4 @@
-<%@ Page Title="My farming plans" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="WebForm2.aspx.cs" Inherits="agricoord.login.WebForm2" %>
+<%@ Page Title="My farming plans" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeBehind="farmingplan.aspx.cs" Inherits="agricoord.login.farmingplan" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <h2>My farming plans</h2>
     <asp:Label ID="Label1" runat="server" Text="Crop name, planting date and acres of each plan" />

@@ -1,6 +1,6 @@
 namespace agricoord.login
 {
-    public partial class WebForm2
+    public partial class farmingplan
     {
         protected global::System.Web.UI.WebControls.Label Label1;
         protected global::System.Web.UI.WebControls.GridView GridView1;
