@@ -123,8 +123,8 @@ namespace agricoord.DataClasses
         [WebMethod]
         public DataTable getMyDetails(string user, string password)
         {
-            DataTable Infomation = new DataTable();
-            DataRow ataRow = Infomation.NewRow();
+            DataTable Information = new DataTable();
+            DataRow dataRow = Information.NewRow();
 
 
             LinqData ld = new LinqData();
@@ -135,25 +135,25 @@ namespace agricoord.DataClasses
                 if (CheckPassword(password, authUser.password))
                 {
 
-                    Infomation.TableName = "Your Information";
-                    Infomation.Columns.Add("userid", typeof(int));
-                    Infomation.Columns.Add("login", typeof(string));
-                    Infomation.Columns.Add("name", typeof(string));
-                    Infomation.Columns.Add("contactdetails", typeof(string));
-                    Infomation.Columns.Add("phonenumber", typeof(int));
-                    Infomation.Columns.Add("econarea", typeof(long));
+                    Information.TableName = "Your Information";
+                    Information.Columns.Add("userid", typeof(int));
+                    Information.Columns.Add("login", typeof(string));
+                    Information.Columns.Add("name", typeof(string));
+                    Information.Columns.Add("contactdetails", typeof(string));
+                    Information.Columns.Add("phonenumber", typeof(int));
+                    Information.Columns.Add("econarea", typeof(long));
 
-                    ataRow["userid"] = authUser.farmerid;
-                    ataRow["login"] = authUser.username;
-                    ataRow["name"] = authUser.Farmer.name;
-                    ataRow["econarea"] = authUser.Farmer.econarea;
-                    ataRow["contactdetails"] = authUser.Farmer.contactdetails;
-                    ataRow["phonenumber"] = authUser.Farmer.phonenumber;
+                    dataRow["userid"] = authUser.farmerid;
+                    dataRow["login"] = authUser.username;
+                    dataRow["name"] = authUser.Farmer.name;
+                    dataRow["econarea"] = authUser.Farmer.econarea;
+                    dataRow["contactdetails"] = authUser.Farmer.contactdetails;
+                    dataRow["phonenumber"] = authUser.Farmer.phonenumber;
 
-                    Infomation.Rows.Add(ataRow);
+                    Information.Rows.Add(dataRow);
 
 
-                    return Infomation;
+                    return Information;
                 }
                 else
                     return null;
@@ -218,17 +218,17 @@ namespace agricoord.DataClasses
             AreaArray.Columns.Add("EconArea", typeof(string));
             AreaArray.Columns.Add("EconSize", typeof(string));
 
-            DataRow ataRow;
+            DataRow dataRow;
 
             foreach (Econarea area in findArea)
             {
-                ataRow = AreaArray.NewRow();
+                dataRow = AreaArray.NewRow();
 
-                ataRow["EconAreaID"] = area.econid;
-                ataRow["EconArea"] = area.location;
-                ataRow["EconSize"] = area.size;
+                dataRow["EconAreaID"] = area.econid;
+                dataRow["EconArea"] = area.location;
+                dataRow["EconSize"] = area.size;
 
-                AreaArray.Rows.Add(ataRow);
+                AreaArray.Rows.Add(dataRow);
             }
 
             return AreaArray;
@@ -239,7 +239,7 @@ namespace agricoord.DataClasses
         {
             LinqData ld = new LinqData();
             DataTable FarmerArray = new DataTable();
-            DataRow ataRow;
+            DataRow dataRow;
 
             IQueryable<Farmer> farmerList =
                 from e in ld.Econareas
@@ -255,12 +255,12 @@ namespace agricoord.DataClasses
             {
                 foreach (Farmer q in farmerList)
                 {
-                    ataRow = FarmerArray.NewRow();
+                    dataRow = FarmerArray.NewRow();
 
-                    ataRow["Farmer Name"] = q.name;
-                    ataRow["Phone"] = q.phonenumber;
+                    dataRow["Farmer Name"] = q.name;
+                    dataRow["Phone"] = q.phonenumber;
 
-                    FarmerArray.Rows.Add(ataRow);
+                    FarmerArray.Rows.Add(dataRow);
                 }
             }
             catch
@@ -316,23 +316,13 @@ namespace agricoord.DataClasses
 
             else if (words[0] == "A" && wordslength == 6)
             {
-                char[] charDate = words[3].ToCharArray();                           //break date into chars
-                var charLength = charDate.Length;
-                if (charLength != 8)
+                if (words[3].Length != 8)
                     return "ADD INPUT DEFECTIVE";
-                string day = charDate[0].ToString();       //concat chars to create date components
-                day += charDate[1].ToString();
-                string month = charDate[2].ToString();
-                month += charDate[3].ToString();
-                string year = charDate[4].ToString();
-                year += charDate[5].ToString();
-                year += charDate[6].ToString();
-                year += charDate[7].ToString();
 
 
                 DateTime date;            //create date time for plantdate.
                 int croptype, acres;
-                if (!DateTime.TryParseExact(day + month + year, "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                if (!DateTime.TryParseExact(words[3], "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
                     || !int.TryParse(words[1], out croptype) || !int.TryParse(words[2], out acres))
                     return "ADD INPUT DEFECTIVE";
 
@@ -351,7 +341,7 @@ namespace agricoord.DataClasses
         {
             LinqData ld = new LinqData();
             DataTable CropArray = new DataTable();
-            DataRow ataRow;
+            DataRow dataRow;
 
             IQueryable<plantinfo> cropInfo =
                 from e in ld.Econareas
@@ -367,12 +357,12 @@ namespace agricoord.DataClasses
             {
                 foreach (plantinfo q in cropInfo)
                 {
-                    ataRow = CropArray.NewRow();
+                    dataRow = CropArray.NewRow();
 
-                    ataRow["Crop Name"] = q.cropname;
-                    ataRow["Maturation Time"] = q.maturationtime;
+                    dataRow["Crop Name"] = q.cropname;
+                    dataRow["Maturation Time"] = q.maturationtime;
 
-                    CropArray.Rows.Add(ataRow);
+                    CropArray.Rows.Add(dataRow);
                 }
             }
             catch
@@ -439,15 +429,15 @@ namespace agricoord.DataClasses
             Info.Columns.Add("Crop Name", typeof(string));
             Info.Columns.Add("Planting Date", typeof(DateTime));
             Info.Columns.Add("number", typeof(int));
-            plantinfo temp;
+            plantinfo crop;
             try
             {
 
                 foreach (Farmingplan p in q)
                 {
-                    temp = ld.plantinfos.Single(d => d.croptype == p.croptype);
+                    crop = ld.plantinfos.Single(d => d.croptype == p.croptype);
                     DataRow s = Info.NewRow();
-                    s["Crop Name"] = temp.cropname;
+                    s["Crop Name"] = crop.cropname;
                     s["Planting Date"] = p.plantingdate;
                     s["number"] = p.acres;
                     Info.Rows.Add(s);
