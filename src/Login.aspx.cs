@@ -41,8 +41,7 @@ namespace agricoord
                 Session["test"] = "test";
                 string username = TextBox2.Text;
                 string password = TextBox3.Text;
-                Boolean bv = w.authUser(username, password);
-                if (bv)
+                if (w.authUser(username, password))
                 {
 
                     

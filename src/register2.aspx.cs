@@ -12,12 +12,12 @@ namespace agricoord
     public partial class register2 : System.Web.UI.Page
     {
         WebServices cw = new WebServices();
-        private string un;
-        private string pw;
-        private string fn;
-        private int pn2;
-        private int ea2;
-        private string cd;
+        private string user;
+        private string pass;
+        private string name;
+        private int phone;
+        private int area;
+        private string contact;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -30,7 +30,7 @@ namespace agricoord
             int counting = 0;
             if (!String.IsNullOrEmpty(username.Text))
             {
-                un = username.Text;
+                user = username.Text;
                 counting = counting + 1;
             }
             else
@@ -39,7 +39,7 @@ namespace agricoord
             }
             if (!String.IsNullOrEmpty(password.Text))
             {
-                pw = password.Text;
+                pass = password.Text;
                 counting = counting + 1;
             }
             else
@@ -48,7 +48,6 @@ namespace agricoord
 
             if (confirmpassword.Text == password.Text)
             {
-                String ps2 = confirmpassword.Text;
                 counting = counting + 1;
             }
             else
@@ -58,14 +57,14 @@ namespace agricoord
 
             if (!String.IsNullOrEmpty(Farmername.Text))
             {
-                fn = Farmername.Text;
+                name = Farmername.Text;
                 counting = counting + 1;
             }
             else
             {namemessage.Text = "You have name right?"; }
 
 
-            if (!String.IsNullOrEmpty(Phonenumber.Text) && int.TryParse(Phonenumber.Text, out pn2))
+            if (!String.IsNullOrEmpty(Phonenumber.Text) && int.TryParse(Phonenumber.Text, out phone))
             {
                 counting = counting + 1;
             }
@@ -74,13 +73,13 @@ namespace agricoord
 
             if (!String.IsNullOrEmpty(Contactdetails.Text))
             {
-                cd = Contactdetails.Text;
+                contact = Contactdetails.Text;
                 counting = counting + 1;
             }
             else
             { contactmessage.Text = "Where are you live? You have a FARM don't you?"; }
 
-            if (!String.IsNullOrEmpty(econarea.Text) && int.TryParse(econarea.Text, out ea2))
+            if (!String.IsNullOrEmpty(econarea.Text) && int.TryParse(econarea.Text, out area))
             {
                 counting = counting + 1;
             }
@@ -91,7 +90,7 @@ namespace agricoord
               
            
             
-                 if (cw.addFarmer(un, pw, fn, pn2, cd, ea2))
+                 if (cw.addFarmer(user, pass, name, phone, contact, area))
                      Response.Redirect("~/login/farmingplan.aspx");
                  else
                      usernamemessage.Text = "Registration failed";
