@@ -64,7 +64,7 @@ namespace agricoord
             {namemessage.Text = "You have name right?"; }
 
 
-            if (!String.IsNullOrEmpty(Phonenumber.Text) && int.TryParse(Phonenumber.Text, out phone))
+            if (int.TryParse(Phonenumber.Text, out phone))
             {
                 counting = counting + 1;
             }
@@ -79,7 +79,7 @@ namespace agricoord
             else
             { contactmessage.Text = "Where are you live? You have a FARM don't you?"; }
 
-            if (!String.IsNullOrEmpty(econarea.Text) && int.TryParse(econarea.Text, out area))
+            if (int.TryParse(econarea.Text, out area))
             {
                 counting = counting + 1;
             }
