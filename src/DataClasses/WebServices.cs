@@ -316,13 +316,9 @@ namespace agricoord.DataClasses
 
             else if (words[0] == "A" && wordslength == 6)
             {
-                if (words[3].Length != 8)
-                    return "ADD INPUT DEFECTIVE";
-
-
                 DateTime date;            //create date time for plantdate.
                 int croptype, acres;
-                if (!DateTime.TryParseExact(words[3], "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                if (words[3].Length != 8 || !DateTime.TryParseExact(words[3], "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
                     || !int.TryParse(words[1], out croptype) || !int.TryParse(words[2], out acres))
                     return "ADD INPUT DEFECTIVE";
 
