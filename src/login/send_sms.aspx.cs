@@ -18,9 +18,9 @@ namespace agricoord.login
 
         protected void Button1_Click(object sender, EventArgs e)
         {
-            int econArea;
+            int callerId;
             String msg = TextBox2.Text;
-            Label1.Text = int.TryParse(TextBox1.Text, out econArea) ? cw.smsIO(msg,econArea) : "CALLER INPUT DEFECTIVE";
+            Label1.Text = int.TryParse(TextBox1.Text, out callerId) ? cw.smsIO(msg,callerId) : "CALLER INPUT DEFECTIVE";
         }
     }
 }
